@@ -7,6 +7,125 @@ namespace MDUnityScreen.unityWebServices {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class MemberListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnCityStateNumber;
+            
+            private global::System.Data.DataColumn columnMemberCode;
+            
+            private global::System.Data.DataColumn columnListType;
+            
+            private global::System.Data.DataColumn columnShopName;
+            
+            private global::System.Data.DataColumn columnStreetAddress;
+            
+            private global::System.Data.DataColumn columnCityName;
+            
+            private global::System.Data.DataColumn columnStateCode;
+            
+            private global::System.Data.DataColumn columnCountryCode;
+            
+            private global::System.Data.DataColumn columnZIPCode;
+            
+            private global::System.Data.DataColumn columnOwnersName;
+            
+            private global::System.Data.DataColumn columnTelephone;
+            
+            private global::System.Data.DataColumn columnTelephoneNote;
+            
+            private global::System.Data.DataColumn columnClosingDay;
+            
+            private global::System.Data.DataColumn columnCustomMapMarker;
+            
+            private global::System.Data.DataColumn columnDeliveryCharge;
+            
+            private global::System.Data.DataColumn columnDeliveryChargeException;
+            
+            private global::System.Data.DataColumn columnMinimumOrderAmount;
+            
+            private global::System.Data.DataColumn columnMinimumOrderAmountException;
+            
+            private global::System.Data.DataColumn columnDivision;
+            
+            private global::System.Data.DataColumn columnTerritory;
+            
+            private global::System.Data.DataColumn columnMercuryTerminal;
+            
+            private global::System.Data.DataColumn columnFTDOnly;
+            
+            private global::System.Data.DataColumn columnAllHolidayProductFlag;
+            
+            private global::System.Data.DataColumn columnSundayDeliverySupplement;
+            
+            private global::System.Data.DataColumn columnFleurinCode;
+            
+            private global::System.Data.DataColumn columnSendOnlyIndicator;
+            
+            private global::System.Data.DataColumn columnQualityRating;
+            
+            private global::System.Data.DataColumn columnListingRedInkIndicator;
+            
+            private global::System.Data.DataColumn columnListingAdRedInkIndicator;
+            
+            private global::System.Data.DataColumn columnOpenAndDeliveringSundays;
+            
+            private global::System.Data.DataColumn columnTollFreeMercury;
+            
+            private global::System.Data.DataColumn columnDeliveryConfirmation;
+            
+            private global::System.Data.DataColumn columnListAd;
+            
+            private global::System.Data.DataColumn columnOrderLifeCycle;
+            
+            private global::System.Data.DataColumn columnMemberID;
+            
+            private global::System.Data.DataColumn columnLatitude;
+            
+            private global::System.Data.DataColumn columnLongitude;
+            
+            private global::System.Data.DataColumn columnPlatform;
+            
+            private global::System.Data.DataColumn columnMemberNoteID;
+            
+            private global::System.Data.DataColumn columnMemberStatusID;
+            
+            private global::System.Data.DataColumn columnSuspendDate;
+            
+            private global::System.Data.DataColumn columnResumeDate;
+            
+            private global::System.Data.DataColumn columnFlowersAllHours;
+            
+            private global::System.Data.DataColumn columnBookAdTypeID;
+            
+            private global::System.Data.DataColumn columnBookAdType;
+            
+            private global::System.Data.DataColumn columnDistance;
+            
+            private global::System.Data.DataColumn columnRecipAmount;
+            
+            private global::System.Data.DataColumn columnTotalRecordCount;
+            
+            private global::System.Data.DataColumn columnTF;
+            
+            private global::System.Data.DataColumn columnFX;
+            
+            private global::System.Data.DataColumn columnHR;
+            
+            private global::System.Data.DataColumn columnDS;
+            
+            private global::System.Data.DataColumn columnPR;
+            
+            private global::System.Data.DataColumn columnPQ;
+            
+            private global::System.Data.DataColumn columnNote;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public MemberListDataTable() {
+                this.TableName = "MemberList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn DistanceColumn {
@@ -472,6 +591,161 @@ namespace MDUnityScreen.unityWebServices {
                 return new MemberListRow(builder);
             }
         }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class CityDetailDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class CityStateDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class ClosestCityListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FSGCategoryDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FSGProductCodeDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FSGProductListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FSGProductNameDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FacilityListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class FacilityTypeDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MaintFacilityListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MaintMemberProductListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MaintMemberServiceAreaListDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MemberDetailDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MemberNoteDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MemberProductDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class MemberSpecialListingDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class ProductDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class StateDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class WorkQueueRequestStatusDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public partial class ZIPCodesDataTable : global::System.Data.DataTable {
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class MemberListRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal MemberListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void MemberListRowChangeEventHandler(object sender, global::System.Data.DataRowChangeEventArgs e);
     }
 }
 
