@@ -730,18 +730,27 @@ namespace MDUnityScreen.unityWebServices {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Unity/")]
     public enum MemberOptions {
+        
+        /// <remarks/>
+        None,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Unity/")]
     public enum FacilityType {
+        
+        /// <remarks/>
+        None,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Unity/")]
     public enum PreferredStatus {
+        
+        /// <remarks/>
+        None,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
