@@ -32,7 +32,7 @@ namespace MDUnityScreen
 
         private static string baseUnityFloristSearchURL = "https://unity.service.example/default.aspx?";
         private string baseUnitySelectionguideURL = "https://unity.service.example/selectionguide/products.aspx?";
-        private string baseUnityWSUrl = "https://unityws.service.example/unityservice.asmx";
+        private static string baseUnityWSUrl = "https://unityws.service.example/unityservice.asmx";
 
         public enum UnityActionTypes
         {
@@ -669,7 +669,7 @@ namespace MDUnityScreen
 
                 UnityService US = new UnityService();
 
-                US.Url = baseUnityFloristSearchURL;
+                US.Url = baseUnityWSUrl;
 
                 CallContextHeader cch = new CallContextHeader();
                 cch.AccountID = Convert.ToInt32(MNAPIC.Account);
