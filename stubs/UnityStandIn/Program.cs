@@ -64,7 +64,7 @@ namespace UnityStandIn
                 bool facilities = query["action"] == "3";
                 var links = Serving(data.Tables[facilities ? "Facility" : "Florist"], query["city"], query["state"], query["zip"])
                     .Select(r => facilities
-                        ? Link("SetSelectedFacility", r["FacilityName"] + ", " + r["StreetAddress"] + ", " + r["CityName"], r["FacilityCode"], r["FacilityName"], r["StreetAddress"], r["CityName"], r["StateCode"], r["ZipCode"], r["Telephone"])
+                        ? Link("SetSelectedFacility", r["FacilityName"] + ", " + r["StreetAddress"] + ", " + r["CityName"], r["FacilityCode"], r["FacilityName"], r["StreetAddress"], r["CityName"], r["StateCode"], r["ZIPCode"], r["Telephone"])
                         : Link("SetSelectedFloristCode", r["ShopName"] + ", " + r["StreetAddress"] + ", " + r["CityName"], r["MemberCode"]));
                 Write(context.Response, "text/html", Page("Unity Florist Search", links));
             }
@@ -129,7 +129,7 @@ namespace UnityStandIn
                             StreetAddress = (string)facility["StreetAddress"],
                             CityName = (string)facility["CityName"],
                             StateCode = (string)facility["StateCode"],
-                            ZipCode = (string)facility["ZipCode"],
+                            ZipCode = (string)facility["ZIPCode"],
                             Telephone = (string)facility["Telephone"],
                             Error = new UnityAPIExceptionInfo()
                         };
@@ -143,8 +143,7 @@ namespace UnityStandIn
         static IEnumerable<DataRow> Serving(DataTable table, string city, string state, string zip)
         {
             var rows = table.Rows.Cast<DataRow>();
-            string zipColumn = table.Columns.Contains("ZIPCode") ? "ZIPCode" : "ZipCode";
-            return rows.Where(r => Same(r[zipColumn], zip))
+            return rows.Where(r => Same(r["ZIPCode"], zip))
                 .Concat(rows.Where(r => Same(r["CityName"], city) && Same(r["StateCode"], state)))
                 .Distinct();
         }
