@@ -295,7 +295,7 @@ namespace MDUnityScreen
                         MessageBox.Show("Unable to connect with CALBETEC Florist Link, please check your internet connection.");
                         this.Close();
                     }
-                    if (!e.Url.AbsolutePath.Contains("Error.aspx"))
+                    else if (!e.Url.AbsolutePath.Contains("Error.aspx"))
                     {
                        string strUri = Application.ExecutablePath.Replace("MDUnityScreen.EXE", "").Replace("\\bin\\Debug\\", "").Replace("\\bin\\Release\\", "") + "\\unityunavalaible.htm";
 
@@ -417,7 +417,7 @@ namespace MDUnityScreen
             registry.SetKeyValue(@"Software", @"CALVOLOR\MDIIDialer\LASTSESSION", "LASTUID", UP.UniqueTransactionID, Microsoft.Win32.Registry.CurrentUser);
             this.Close();
         }
-        public void WriteURLtoFile(string sURL, string fileName)
+        private void WriteURLtoFile(string sURL, string fileName)
         {
 
             TextWriter tw = new StreamWriter(fileName);
@@ -470,7 +470,7 @@ namespace MDUnityScreen
         {
             string strURL = string.Empty;
 
-            if (UP.actionType == 4 || UP.actionType == 5 || UP.actionType == 6)
+            if (UP.actionType == 5 || UP.actionType == 6)
             {
                 strURL = baseUnitySelectionguideURL;
             }
@@ -482,43 +482,43 @@ namespace MDUnityScreen
             
 
 
-            strURL = strURL + "account=" + UP.Account;
-            strURL = strURL + "&user=" + UP.User;
-            strURL = strURL + "&password=" + UP.Password;
+            strURL = strURL + "account=" + System.Net.WebUtility.UrlEncode(UP.Account);
+            strURL = strURL + "&user=" + System.Net.WebUtility.UrlEncode(UP.User);
+            strURL = strURL + "&password=" + System.Net.WebUtility.UrlEncode(UP.Password);
             strURL = strURL + "&action=" + UP.actionType;
-            strURL = strURL + "&interfacetypeid=" + UP.InterfaceTypeID;
+            strURL = strURL + "&interfacetypeid=" + System.Net.WebUtility.UrlEncode(UP.InterfaceTypeID);
 
             if (UP.orderAmount != null)
             {
-                strURL = strURL + "&amount=" + UP.orderAmount;
+                strURL = strURL + "&amount=" + System.Net.WebUtility.UrlEncode(UP.orderAmount);
             }
             if (UP.deliverydate != null)
             {
-                strURL = strURL + "&date=" + UP.deliverydate;
+                strURL = strURL + "&date=" + System.Net.WebUtility.UrlEncode(UP.deliverydate);
             }
             if (UP.productCode != null)
             {
-                strURL = strURL + "&code=" + UP.productCode;
+                strURL = strURL + "&code=" + System.Net.WebUtility.UrlEncode(UP.productCode);
             }
             if (UP.Address != null)
             {
-                strURL = strURL + "&addr=" + UP.Address;
+                strURL = strURL + "&addr=" + System.Net.WebUtility.UrlEncode(UP.Address);
             }
             if (UP.zip != null)
             {
-                strURL = strURL + "&zip=" + UP.zip;
+                strURL = strURL + "&zip=" + System.Net.WebUtility.UrlEncode(UP.zip);
             }
             if (UP.stateCode != null)
             {
-                strURL = strURL + "&state=" + UP.stateCode;
+                strURL = strURL + "&state=" + System.Net.WebUtility.UrlEncode(UP.stateCode);
             }
             if (UP.city != null)
             {
-                strURL = strURL + "&city=" + UP.city;
+                strURL = strURL + "&city=" + System.Net.WebUtility.UrlEncode(UP.city);
             }
             if (UP.MemberCode != null)
             {
-                strURL = strURL + "&ffc=" + UP.MemberCode;
+                strURL = strURL + "&ffc=" + System.Net.WebUtility.UrlEncode(UP.MemberCode);
             }
 
 
@@ -614,12 +614,12 @@ namespace MDUnityScreen
             ASReq.RecipientCity = UP.city;
             ASReq.RecipientState = UP.stateCode;
             ASReq.RecipientZIP = UP.zip;
-            if (UP.orderAmount.Length > 1)
+            if (!string.IsNullOrEmpty(UP.orderAmount))
             {
                 ASReq.OrderAmount = Convert.ToDecimal(UP.orderAmount);
             }
             ASReq.ProductCode = UP.productCode;
-            if (UP.deliverydate.Length > 0) 
+            if (!string.IsNullOrEmpty(UP.deliverydate)) 
             {
                 ASReq.DeliveryDate = DateTime.Parse(UP.deliverydate);
             }

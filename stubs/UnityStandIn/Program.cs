@@ -61,7 +61,7 @@ namespace UnityStandIn
             }
             else if (path == "/default.aspx")
             {
-                bool facilities = query["action"] == "3";
+                bool facilities = query["action"] == "3" || query["action"] == "4";
                 var links = Serving(data.Tables[facilities ? "Facility" : "Florist"], query["city"], query["state"], query["zip"])
                     .Select(r => facilities
                         ? Link("SetSelectedFacility", r["FacilityName"] + ", " + r["StreetAddress"] + ", " + r["CityName"], r["FacilityCode"], r["FacilityName"], r["StreetAddress"], r["CityName"], r["StateCode"], r["ZIPCode"], r["Telephone"])

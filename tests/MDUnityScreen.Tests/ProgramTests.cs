@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using MDUnityScreen;
 using Xunit;
@@ -38,7 +39,7 @@ namespace MDUnityScreen.Tests
             {
                 string url = Caller.WaitForFile(folder, "unityPost.txt");
                 Assert.StartsWith(Caller.BaseUrl + "default.aspx?account=", url);
-                var query = url.Substring(url.IndexOf('?') + 1).Split('&').Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p[1]);
+                var query = url.Substring(url.IndexOf('?') + 1).Split('&').Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => WebUtility.UrlDecode(p[1]));
                 Assert.Equal("1234", Cryptography.Decrypt(Convert.FromBase64String(query["account"]), ""));
                 Assert.Equal("clerk", Cryptography.Decrypt(Convert.FromBase64String(query["user"]), ""));
                 Assert.Equal("secret", Cryptography.Decrypt(Convert.FromBase64String(query["password"]), ""));
@@ -115,6 +116,8 @@ namespace MDUnityScreen.Tests
             Caller.WaitForSession("TX104");
             Assert.Equal("P200", Caller.Last("LASTUProdCode"));
             Assert.Equal("Spring Garden Basket", Caller.Last("LASTUProdDesc"));
+            // window.external reaches every public method of the form: none of them may write a file.
+            Assert.Null(typeof(Form1).GetMethod("WriteURLtoFile"));
         }
 
         [Fact]
