@@ -230,7 +230,7 @@ namespace MDUnityScreen
                         bAutoFill = false;
                     }
 
-                    if (UP.actionType == 7)
+                    if (UP.actionType == (int)UnityActionTypes.Autoselect)
                     {
                         bAutoFill = true;
                     }
@@ -249,7 +249,7 @@ namespace MDUnityScreen
                     }
                     else
                     {
-                        if (UP.actionType == Convert.ToInt16(UnityActionTypes.Autoselect))
+                        if (UP.actionType == (int)UnityActionTypes.Autoselect)
                         {
                             this.TopMost = false;
                             this.Hide();
@@ -470,7 +470,7 @@ namespace MDUnityScreen
         {
             string strURL = string.Empty;
 
-            if (UP.actionType == 5 || UP.actionType == 6)
+            if (UP.actionType == (int)UnityActionTypes.ProductSearchResults || UP.actionType == (int)UnityActionTypes.ProductSearchwoResults)
             {
                 strURL = baseUnitySelectionguideURL;
             }
