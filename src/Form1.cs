@@ -327,16 +327,14 @@ namespace MDUnityScreen
 
             MNAPICredentials MNAPIC = new MNAPICredentials();
 
-            DataTable retDT = new DataTable();
-
-            MNAPIC.Account = DecryptString(FromBase64(UP.Account)).ToString();
-            MNAPIC.User = DecryptString(FromBase64(UP.User)).ToString();
-            MNAPIC.Password = DecryptString(FromBase64(UP.Password)).ToString();
+            MNAPIC.Account = DecryptString(FromBase64(UP.Account));
+            MNAPIC.User = DecryptString(FromBase64(UP.User));
+            MNAPIC.Password = DecryptString(FromBase64(UP.Password));
             MNAPIC.InterfaceType = UP.InterfaceTypeID;
 
             MDR.MemberCode = floristCode;
 
-            retDT = GetMemberDetail(MDR, MNAPIC);
+            DataTable retDT = GetMemberDetail(MDR, MNAPIC);
 
             if (retDT.Rows.Count > 0)
             {
@@ -528,8 +526,7 @@ namespace MDUnityScreen
 
         private void PerformAutoselect(UnityPramaters UP)
         {
-            AutoSelectResponse ASR = new AutoSelectResponse();
-            ASR = Autoselect(UP);
+            AutoSelectResponse ASR = Autoselect(UP);
             if (ASR.MemberName != null)
                 registry.SetKeyValue(@"Software", @"CALVOLOR\MDIIDialer\LASTSESSION", "LASTUName", ASR.MemberName, Microsoft.Win32.Registry.CurrentUser);
             if (ASR.MemberCode != null)
@@ -604,10 +601,7 @@ namespace MDUnityScreen
 
         public AutoSelectResponse Autoselect(UnityPramaters UP)
         {
-            DataTable retMDT = new DataTable();
-
             AutoSelectRequest ASReq = new AutoSelectRequest();
-            AutoSelectResponse ASResp = new AutoSelectResponse();
             UnityService US = new UnityService();
 
             ASReq.RecipientAddress = UP.Address;
@@ -633,16 +627,10 @@ namespace MDUnityScreen
             US.Url = baseUnityWSUrl;
 
             US.CallContextHeaderValue = cch;
-            ASResp = US.AutoSelectMember(ASReq);
-
-            return ASResp;
+            return US.AutoSelectMember(ASReq);
         }
         public DataTable GetMemberDetail(MemberDetailRequest MDR, MNAPICredentials MNAPIC)
         {
-            DataTable retDT = new DataTable();
-
-            MemberDetailResponse MDRR = new MemberDetailResponse();
-
             UnityService US = new UnityService();
 
             CallContextHeader cch = new CallContextHeader();
@@ -654,9 +642,7 @@ namespace MDUnityScreen
             US.Url = baseUnityWSUrl;
 
             US.CallContextHeaderValue = cch;
-            retDT = US.Unity_GetMemberDetail(MDR);
-
-            return retDT;
+            return US.Unity_GetMemberDetail(MDR);
         }
         public static FacilityDetailResponse GetFacilityDetail(FacilityDetailRequest facilityDetailRequest, MNAPICredentials MNAPIC)
         {
